@@ -8,7 +8,7 @@ public class StationNamesLocalization : MonoBehaviour {
     public static string[] stationNamesRU = { "мега Молл", "панда парк", "город в центре города", "фермы леса", "белый ресторан", "умный витрину", "Китай город", "круг парк", "солнечный зоопарк", "бег трусцой арены", "Наваз хозяйства", "туристов бухта", "спортивный клуб", "лес долина", "молочные фермы" };
     public static string[] stationNamesSP = { "mega centro comercial", "panda park", "centro de la ciudad", "bosques de granja", "restaurante blanco", "smart mart", "China City", "parque circular", "zoológico soleado", "arena de jogging", "granjas nawaz", "bahía de excursionistas", "Club de Deportes", "valle forestal", "granjas lecheras" };
     public static string[] stationNamesIND = { "मेगा मॉल", "पांडा पार्क", "शहर के मुख्य शहर", "खेत जंगल","सफेद रेस्तरां" ,"स्मार्ट मार्ट", "चीन शहर", "सर्कल पार्क", "धूप चिड़ियाघर", "जॉगिंग के मैदान", "नवाज खेतों", "पैदल यात्रियों बे", "स्पोर्ट्स क्लब", "वन घाटी", "डेयरी फ़ार्म्स"};
-    public static string[] stationNamesPK = { "میگا مال", "پانڈا پارک", "شہر مرکز", "فارم جنگل", "سفید ریستوران", "سفید ریستوران", "چین شہر", "دائرے پارک", "دھوپ چڑیا گھر", "ٹہلنا میدان","نواز فارموں" ,"hikers کے خلیج", "اسپورٹس کلب", "جنگل کی وادی", "ڈیری فارمو"};
+    public static string[] stationNamesPK = { "میگا مال", "پانڈا پارک", "شہر مرکز", "فارم جنگل", "سفید ریستوران", "سمارٹ مارٹ", "چین شہر", "دائرے پارک", "دھوپ چڑیا گھر", "ٹہلنا میدان","نواز فارموں" ,"hikers کے خلیج", "اسپورٹس کلب", "جنگل کی وادی", "ڈیری فارمو"};
     public static string[] stationNamesGER = { "riesiges Einkaufszentrum", "Panda Park", "Innenstadt", "Bauernhofwälder", "weißen Restaurant", "smart mart", "china Stadt", "kreis park", "sonnigen Zoo", "Jogging-Arena","nawaz Betriebe", "Wanderer Bucht", "Sportclub", "Waldtal", "Milchhöfe" };
     public static string[] stationNamesAR = { "مركز تسوق ضخم", "حديقة الباندا", "City وسط المدينة", "الغابة مزرعة", "مطعم الأبيض", "مارت الذكية", "مدينة الصين", "حديقة دائرة", "حديقة الحيوان المشمسة", "الساحة الركض", "مزارع نواز", "المتجولون الخليج", "نادي رياضي", "وادي الغابات", "مزارع الألبان" };
     public static string[] stationNamesCHI = { "大型購物中心", "熊貓公園", "城市市中心", "農場森林", "白色餐廳", "智能汽車", "中國城市", "圓公園", "陽光動物園", "慢跑競技場", "nawaz農場", "遠足者灣", "體育俱樂部", "森林谷", "奶牛場"};
@@ -109,10 +109,10 @@ public class StationNamesLocalization : MonoBehaviour {
     public static string noIND = "नहीं";
     public static string noSP = "no";
     public static string noGER = "Nein";
-    public static string noAR = "没有";
+    public static string noAR = "لا";
     public static string noCHI = "没有";
-    public static string noFR = "没有";
-    public static string noPUR = "لعب";
+    public static string noFR = "Non";
+    public static string noPUR = "não";
 
     public static string playEU = "PLAY";
     public static string playRU = "играть";
