@@ -13,20 +13,22 @@ public class StationNamesLocalizationTests
     }
 
     [Theory]
-    [InlineData("English", "PLAY", "City Downtown")]
-    [InlineData("Russian", "играть", "город в центре города")]
-    [InlineData("Spanish", "jugar", "centro de la ciudad")]
-    [InlineData("Hindi", "प्ले", "शहर के मुख्य शहर")]
-    [InlineData("German", "spielen", "Innenstadt")]
-    [InlineData("Chinese", "玩", "城市市中心")]
-    [InlineData("French", "jouer", "centre ville")]
-    [InlineData("Portugese", "Toque", "centro da cidade")]
-    public void LanguageButtonSetsThatLanguagesTexts(string button, string play, string cityDowntown)
+    [InlineData("English", "PLAY", "City Downtown", "RESUME", "QUIT GAME")]
+    [InlineData("Russian", "играть", "город в центре города", "продолжить", "выйти из игры")]
+    [InlineData("Spanish", "jugar", "centro de la ciudad", "continuar", "salir del juego")]
+    [InlineData("Hindi", "प्ले", "शहर के मुख्य शहर", "जारी रखें", "खेल छोड़ें")]
+    [InlineData("German", "spielen", "Innenstadt", "fortsetzen", "Spiel beenden")]
+    [InlineData("Chinese", "玩", "城市市中心", "继续", "退出游戏")]
+    [InlineData("French", "jouer", "centre ville", "reprendre", "quitter le jeu")]
+    [InlineData("Portugese", "Toque", "centro da cidade", "continuar", "sair do jogo")]
+    public void LanguageButtonSetsThatLanguagesTexts(string button, string play, string cityDowntown, string resume, string quitGame)
     {
         Press(button);
 
         Assert.Equal(play, StationNamesLocalization.genericPlay);
         Assert.Equal(cityDowntown, StationNamesLocalization.genericCityDowntown);
+        Assert.Equal(resume, StationNamesLocalization.genericResume);
+        Assert.Equal(quitGame, StationNamesLocalization.genericQuitGame);
     }
 
     [Fact]
@@ -37,6 +39,8 @@ public class StationNamesLocalizationTests
         Assert.Equal("\uFB66\uFEAD\uFE8E\uFEE3 \uFB66\uFEAD\uFE8E\uFEE4\uFEB3", StationNamesLocalization.genericSmartMart);
         // نہیں: heh goal and farsi yeh medial, noon ghunna final
         Assert.Equal("\uFB9F\uFBFF\uFBA9\uFEE7", StationNamesLocalization.genericNo);
+        // جاری رکھیں: the resume button says continue
+        Assert.Equal("\uFB9F\uFBFF\uFBAD\uFB90\uFEAD \uFBFC\uFEAD\uFE8E\uFE9F", StationNamesLocalization.genericResume);
 
         Press("Arabic");
         // لا: one isolated lam-alef

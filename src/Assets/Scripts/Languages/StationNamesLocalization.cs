@@ -50,14 +50,14 @@ public class StationNamesLocalization : MonoBehaviour {
 
     public static string resumeEU = "RESUME";
     public static string resumeRU = "продолжить";
-    public static string resumePK = "تجربے کی فہرست";
-    public static string resumeIND = "बायोडाटा";
-    public static string resumeSP = "currículum";
+    public static string resumePK = "جاری رکھیں";
+    public static string resumeIND = "जारी रखें";
+    public static string resumeSP = "continuar";
     public static string resumeGER = "fortsetzen";
     public static string resumeAR = "استئنف";
-    public static string resumeCHI = "简历";
-    public static string resumeFR = "CV";
-    public static string resumePUR = "currículo";
+    public static string resumeCHI = "继续";
+    public static string resumeFR = "reprendre";
+    public static string resumePUR = "continuar";
 
     public static string nextLevelEU = "NEXT LEVEL";
     public static string nextLevelRU = "следующий уровень";
@@ -159,15 +159,15 @@ public class StationNamesLocalization : MonoBehaviour {
     public static string levelCompletePUR = "nível completo";
 
     public static string quitGameEU = "QUIT GAME";
-    public static string quitGameRU = "спокойная игра";
-    public static string quitGamePK = "پرسکون کھیل";
-    public static string quitGameIND = "शांत खेल";
-    public static string quitGameSP = "juego silencioso";
-    public static string quitGameGER = "ruhiges Spiel";
-    public static string quitGameAR = "لعبة هادئة";
-    public static string quitGameCHI = "安静的游戏";
-    public static string quitGameFR = "jeu calme";
-    public static string quitGamePUR = "jogo silencioso";
+    public static string quitGameRU = "выйти из игры";
+    public static string quitGamePK = "کھیل چھوڑیں";
+    public static string quitGameIND = "खेल छोड़ें";
+    public static string quitGameSP = "salir del juego";
+    public static string quitGameGER = "Spiel beenden";
+    public static string quitGameAR = "الخروج من اللعبة";
+    public static string quitGameCHI = "退出游戏";
+    public static string quitGameFR = "quitter le jeu";
+    public static string quitGamePUR = "sair do jogo";
 
     public static string gamePausedEU = "GAME PAUSED";
     public static string gamePausedRU = "игра приостановлена";
